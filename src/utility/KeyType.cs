@@ -1,0 +1,48 @@
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.utility {
+    
+    #pragma warning disable 1591
+    /// <summary>
+    /// Abstract base for key elements, with no members of its own. The concrete key types supply
+    /// the content, while this class fixes the schema name and the type manager.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code.")]
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code.")]
+    public abstract class KeyType : Xml.Schema.Linq.XTypedElement , Xml.Schema.Linq.IXMetaData {
+        
+        /// <summary>
+        /// Casting fails with InvalidCastException if the mapped type does not derive from KeyType.
+        /// </summary>
+        public static explicit operator KeyType(System.Xml.Linq.XElement xe) {
+            return ((KeyType)(Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance)));
+        }
+        
+        public KeyType() {
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+            get {
+                return System.Xml.Linq.XName.Get("KeyType", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/utility");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
+            get {
+                return Xml.Schema.Linq.SchemaOrigin.BaseType;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+            get {
+                return Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+    #pragma warning restore 1591
+}

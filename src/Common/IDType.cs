@@ -6,7 +6,7 @@
 //     the code is regenerated.
 // </auto-generated>
 #pragma warning disable 1591
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.common
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common
 {
 	using System = global::System;
 	using System.Xml.Schema;

@@ -11,7 +11,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
     using System;
     using System.Xml.Linq;
     using System.Xml.XPath;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     using System.Diagnostics;
     

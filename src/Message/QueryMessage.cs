@@ -4,7 +4,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
     /// Root QueryMessage element that delegates its content to an inner QueryMessageType, which
     /// holds the data.
     /// </summary>
-    public class QueryMessage : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public class QueryMessage : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryMessageType ContentField;
@@ -15,12 +15,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         /// </summary>
         public static QueryMessage Load(global::System.Xml.XmlReader xmlFile)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<QueryMessage, QueryMessageType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<QueryMessage, QueryMessageType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
         }
 
         public static explicit operator QueryMessage(global::System.Xml.Linq.XElement xe)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<QueryMessage, QueryMessageType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<QueryMessage, QueryMessageType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
         }
 
         /// <summary>
@@ -85,16 +85,16 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         /// Element metadata comes from the inner content type, because this wrapper has no child
         /// elements of its own.
         /// </summary>
-        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
         {
             get
             {
-                return ((global::System.Xml.Schema.Linq.IXMetaData) (Content)).LocalElementsDictionary;
+                return ((global::Xml.Schema.Linq.IXMetaData) (Content)).LocalElementsDictionary;
             }
         }
 
 
-        global::System.Xml.Schema.Linq.XTypedElement global::System.Xml.Schema.Linq.IXMetaData.Content
+        global::Xml.Schema.Linq.XTypedElement global::Xml.Schema.Linq.IXMetaData.Content
         {
             get
             {
@@ -104,7 +104,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
         {
             get
             {
@@ -114,17 +114,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
         {
             get
             {
@@ -139,39 +139,39 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         /// </summary>
         public void Save(string xmlFile)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
         }
 
         public void Save(global::System.IO.TextWriter tw)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
         }
 
         public void Save(global::System.Xml.XmlWriter xmlWriter)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
         }
 
         public static QueryMessage Load(string xmlFile)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<QueryMessage, QueryMessageType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<QueryMessage, QueryMessageType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
         }
 
         public static QueryMessage Load(global::System.IO.TextReader xmlFile)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<QueryMessage, QueryMessageType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<QueryMessage, QueryMessageType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
         }
 
         public static QueryMessage Parse(string xml)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<QueryMessage, QueryMessageType>(xml, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<QueryMessage, QueryMessageType>(xml, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
         /// Clones the inner content and wraps the copy, so the clone shares no XML with this
         /// instance.
         /// </summary>
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+        public override global::Xml.Schema.Linq.XTypedElement Clone()
         {
             return new QueryMessage((QueryMessageType)(ContentField.Clone()));
         }
@@ -182,10 +182,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         /// </summary>
         private void SetInnerType(QueryMessageType ContentField)
         {
-            this.ContentField = (QueryMessageType)global::System.Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
+            this.ContentField = (QueryMessageType)global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
             // Gives the content element the QueryMessage name, so it serializes as the root
             // element.
-            global::System.Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
+            global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
         }
 
 
@@ -193,9 +193,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         /// <summary>
         /// Returns the default model; the real structure is described by the inner content type.
         /// </summary>
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
 
         }
 

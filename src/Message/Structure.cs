@@ -10,7 +10,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
 {
     using System;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     using System.Diagnostics;
     

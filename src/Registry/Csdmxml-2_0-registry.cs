@@ -11,7 +11,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
     using System.Xml.Linq;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     /// <summary>

@@ -4,13 +4,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
     /// Typed wrapper for a registry reference to a process: an optional URN plus agency, process ID
     /// and version, kept as child elements in the registry namespace.
     /// </summary>
-    public class ProcessRefType : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public class ProcessRefType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 
         /// <summary>
         /// Wraps an existing element without copying it, so edits through the typed object change
@@ -18,7 +18,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         /// </summary>
         public static explicit operator ProcessRefType(global::System.Xml.Linq.XElement xe)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<ProcessRefType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ProcessRefType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
         }
         /// <summary>
         /// The element dictionary is filled before the content model is built; both are shared by
@@ -30,11 +30,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
             BuildElementDictionary();
             // Children are expected in this sequence order: URN, AgencyID, ProcessID, Version.
             // Reordering the entries changes the order in which new child elements are placed.
-            contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.ContentModelEntity[] {
-																																																				new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
-																																																				new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
-																																																				new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ProcessID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
-																																																				new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"))});
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+																																																				new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
+																																																				new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
+																																																				new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ProcessID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
+																																																				new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"))});
         }
 
         public ProcessRefType()
@@ -46,7 +46,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
             get
             {
                 // Parsed as xs:anyURI into a Uri; the URN child may be absent.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<global::System.Uri>(GetElement(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyUri).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.Uri>(GetElement(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyUri).Datatype);
             }
             set
             {
@@ -63,7 +63,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -78,7 +78,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("ProcessID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("ProcessID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -95,7 +95,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -105,7 +105,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
         {
             get
             {
@@ -115,7 +115,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
         {
             get
             {
@@ -125,17 +125,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
         {
             get
             {
@@ -144,9 +144,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         }
 
 
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+        public override global::Xml.Schema.Linq.XTypedElement Clone()
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<ProcessRefType>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<ProcessRefType>(this);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         /// <summary>
         /// Returns the shared sequence built in the static constructor.
         /// </summary>
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
             return contentModel;
         }

@@ -12,7 +12,6 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
     using global::System.Diagnostics;
     using global::System.Xml.Serialization;
     using global::Xml.Schema.Linq;
-    using global::Xml.Schema.Linq.Extensions;
     using global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common;
     using global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
     

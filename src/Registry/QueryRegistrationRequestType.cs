@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
 	
 	
 	/// <summary>Queries the Registry using a fine grained query</summary>
@@ -40,15 +40,15 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 			// Unlike the reference properties, the value is checked against QueryTypeType's
 			// definition before it is stored, so setting is stricter than reading.
 			set {
-				this.SetElementWithValidation(global::System.Xml.Linq.XName.Get("QueryType", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value, "QueryType", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.QueryTypeType.TypeDefinition);
+				this.SetElementWithValidation(global::System.Xml.Linq.XName.Get("QueryType", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value, "QueryType", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.QueryTypeType.TypeDefinition);
 			}
 		}
 		
 		/// <summary>A reference to an agency's Provision Agreement</summary>
-		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType ProvisionAgreementRef {
+		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType ProvisionAgreementRef {
 			get {
 				global::System.Xml.Linq.XElement xe = this.GetElement(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType)(xe));
+				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType)(xe));
 			}
 			// Each of the four references is set on its own; nothing in this class limits how many
 			// of them are present at once.
@@ -58,10 +58,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		}
 		
 		/// <summary>A reference to an agency's Dataflow</summary>
-		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType DataflowRef {
+		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType DataflowRef {
 			get {
 				global::System.Xml.Linq.XElement xe = this.GetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType)(xe));
+				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType)(xe));
 			}
 			set {
 				this.SetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
@@ -69,10 +69,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		}
 		
 		/// <summary>A reference to an agency's Metadataflow.</summary>
-		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType MetadataflowRef {
+		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType MetadataflowRef {
 			get {
 				global::System.Xml.Linq.XElement xe = this.GetElement(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType)(xe));
+				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType)(xe));
 			}
 			set {
 				this.SetElement(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
@@ -80,10 +80,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		}
 		
 		/// <summary>A reference to an agency's DataProvider.</summary>
-		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType DataProviderRef {
+		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType DataProviderRef {
 			get {
 				global::System.Xml.Linq.XElement xe = this.GetElement(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType)(xe));
+				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType)(xe));
 			}
 			set {
 				this.SetElement(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
@@ -133,10 +133,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		/// </summary>
 		private static void BuildElementDictionary() {
 			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("QueryType", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(string));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType));
 		}
 		
 		/// <summary>

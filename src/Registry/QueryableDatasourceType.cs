@@ -3,7 +3,7 @@ using System;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Collections.Generic;
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 {
     /// <summary>
     /// Typed view over a queryable data source: DataUrl and WSDLUrl child elements carrying URIs,

@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
     
     
     /// <summary>
@@ -31,50 +31,50 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         public ProvisioningStatusType() {
         }
 
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType ProvisionAgreementRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType ProvisionAgreementRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
 
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType DataProviderRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType DataProviderRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
 
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType DataflowRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType DataflowRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
 
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType MetadataflowRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType MetadataflowRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
 
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StatusMessageType StatusMessage {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StatusMessageType StatusMessage {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StatusMessageType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StatusMessageType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
@@ -129,11 +129,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         /// namespace and must match the names used by the property accessors above.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StatusMessageType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StatusMessageType));
         }
         /// <summary>
         /// Returns the library default rather than a declared sequence, unlike
@@ -236,14 +236,14 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
                 // value outside that type fails here. The getter only parses the text as an
                 // NMTOKEN and does not apply that check. A document loaded from outside can
                 // therefore yield a string that this setter would refuse to write back.
-                base.SetElementWithValidation(global::System.Xml.Linq.XName.Get("Action", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value, "Action", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.ActionType.TypeDefinition);
+                base.SetElementWithValidation(global::System.Xml.Linq.XName.Get("Action", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value, "Action", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.ActionType.TypeDefinition);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DatasourceType Datasource {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DatasourceType Datasource {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DatasourceType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DatasourceType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
@@ -254,30 +254,30 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         /// DataflowRef and MetadataflowRef are separate children. Nothing in this class stops both
         /// from being set on the same registration.
         /// </summary>
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType DataflowRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType DataflowRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType MetadataflowRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType MetadataflowRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType ProvisionAgreementRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType ProvisionAgreementRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
@@ -335,10 +335,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ValidFrom", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::System.DateTime));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ValidTo", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::System.DateTime));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Action", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(string));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DatasourceType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DatasourceType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType));
         }
         /// <summary>
         /// Library default content model; no child order is declared for RegistrationType.
@@ -398,64 +398,64 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         public RegistrationStatusType() {
         }
 
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StatusMessageType StatusMessage {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StatusMessageType StatusMessage {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StatusMessageType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StatusMessageType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DatasourceType Datasource {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DatasourceType Datasource {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DatasourceType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DatasourceType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType DataProviderRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType DataProviderRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType DataflowRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType DataflowRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType MetadaflowRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType MetadaflowRef {
             get {
                 // The local name "MetadaflowRef" is used here, in the setter, in
                 // BuildElementDictionary and in the content model. All four must stay identical.
                 // XName comparison is exact and case-sensitive, so a child written under any other
                 // spelling is not found by this getter.
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("MetadaflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("MetadaflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
             }
         }
         
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType ProvisionAgreementRef {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType ProvisionAgreementRef {
             get {
                 global::System.Xml.Linq.XElement xe = base.GetElement(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType)(xe));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType)(xe));
             }
             set {
                 base.SetElement(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), value);
@@ -506,12 +506,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         /// spelling. A name present in one list but not the other would leave the two out of step.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StatusMessageType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DatasourceType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataProviderRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.DataflowRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadaflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.MetadataflowRefType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.ProvisionAgreementRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("StatusMessage", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StatusMessageType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Datasource", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DatasourceType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataProviderRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataProviderRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.DataflowRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadaflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.MetadataflowRefType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ProvisionAgreementRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.ProvisionAgreementRefType));
         }
         /// <summary>
         /// Returns the sequence built once in the static constructor.

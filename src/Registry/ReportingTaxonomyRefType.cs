@@ -4,13 +4,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
     /// Typed wrapper for a registry reference to a reporting taxonomy, shaped like the process
     /// reference but with ReportingTaxonomyID in place of ProcessID.
     /// </summary>
-    public class ReportingTaxonomyRefType : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public class ReportingTaxonomyRefType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 
         /// <summary>
         /// Wraps the given element without copying it, so changes through the typed view show up in
@@ -18,7 +18,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         /// </summary>
         public static explicit operator ReportingTaxonomyRefType(global::System.Xml.Linq.XElement xe)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReportingTaxonomyRefType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ReportingTaxonomyRefType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
         }
         /// <summary>
         /// The dictionary must exist before BuildElementDictionary adds to it, so these two steps
@@ -30,11 +30,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
             BuildElementDictionary();
             // Sequence order is URN, AgencyID, ReportingTaxonomyID, Version; new child elements
             // are inserted to follow it.
-            contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.ContentModelEntity[] {
-																																																						new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
-																																																						new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
-																																																						new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ReportingTaxonomyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
-																																																						new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"))});
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+																																																						new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
+																																																						new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
+																																																						new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ReportingTaxonomyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), 
+																																																						new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"))});
         }
 
         public ReportingTaxonomyRefType()
@@ -46,7 +46,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
             get
             {
                 // Read as xs:anyURI; an absent URN element is allowed.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<global::System.Uri>(GetElement(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyUri).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.Uri>(GetElement(global::System.Xml.Linq.XName.Get("URN", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyUri).Datatype);
             }
             set
             {
@@ -63,7 +63,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -76,7 +76,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("ReportingTaxonomyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("ReportingTaxonomyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -91,7 +91,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
             get
             {
                 // Version is read and written as an unrestricted xs:string.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -101,7 +101,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
         {
             get
             {
@@ -111,7 +111,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
         {
             get
             {
@@ -121,17 +121,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
         {
             get
             {
@@ -140,9 +140,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         }
 
 
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+        public override global::Xml.Schema.Linq.XTypedElement Clone()
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<ReportingTaxonomyRefType>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<ReportingTaxonomyRefType>(this);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ReportingTaxonomyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(string));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Version", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(string));
         }
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
             return contentModel;
         }

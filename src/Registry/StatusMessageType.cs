@@ -3,24 +3,24 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
     /// <summary>
     /// Typed status message: any number of MessageText children plus a status attribute.
     /// </summary>
-    public class StatusMessageType : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public class StatusMessageType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         /// <summary>
         /// Created lazily by the MessageText getter and bound to this element, so list edits write
         /// straight to the XML.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> MessageTextField;
+        private global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> MessageTextField;
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 
         public static explicit operator StatusMessageType(global::System.Xml.Linq.XElement xe)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<StatusMessageType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<StatusMessageType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance) ;
         }
         /// <summary>
         /// Runs once per type; both the dictionary and the content model are shared across
@@ -30,8 +30,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
-            contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.ContentModelEntity[] {
-																																																					new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MessageText", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"))});
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+																																																					new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MessageText", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"))});
         }
 
         public StatusMessageType()
@@ -48,7 +48,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
             {
                 if ((MessageTextField == null))
                 {
-                    MessageTextField = new global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MessageText", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
+                    MessageTextField = new global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MessageText", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
                 }
                 return MessageTextField;
             }
@@ -66,11 +66,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
                     // otherwise the existing list's contents are replaced.
                     if ((MessageTextField == null))
                     {
-                        MessageTextField = global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MessageText", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
+                        MessageTextField = global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MessageText", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
                     }
                     else
                     {
-                        global::System.Xml.Schema.Linq.XTypedServices.SetList(MessageTextField, value);
+                        global::Xml.Schema.Linq.XTypedServices.SetList(MessageTextField, value);
                     }
                 }
             }
@@ -85,7 +85,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(Attribute(global::System.Xml.Linq.XName.Get("status", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(Attribute(global::System.Xml.Linq.XName.Get("status", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
             set
             {
@@ -95,7 +95,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
         {
             get
             {
@@ -105,7 +105,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
         {
             get
             {
@@ -115,17 +115,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
         {
             get
             {
@@ -134,9 +134,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         }
 
 
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+        public override global::Xml.Schema.Linq.XTypedElement Clone()
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<StatusMessageType>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<StatusMessageType>(this);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MessageText", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
         }
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
             return contentModel;
         }

@@ -6,7 +6,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
     using System.Xml.Schema;
     using System.Xml;
     using System.Runtime.CompilerServices;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
 
@@ -34,7 +34,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
     /// &lt;/complexType>
     /// </pre>
     /// </summary>
-    public class StructureType : System.Xml.Schema.Linq.XTypedElement, System.Xml.Schema.Linq.IXMetaData {
+    public class StructureType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
 	
 	
 	/// <summary>A submit structure request to a registry</summary>
@@ -12,7 +12,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		/// or again after null is assigned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmittedStructureType> SubmittedStructureField;
+		private global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmittedStructureType> SubmittedStructureField;
 		
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary; // Schema local element dictionary
@@ -48,10 +48,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		}
 		
 		/// <summary>The Structure</summary>
-		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StructureType Structure {
+		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StructureType Structure {
 			get {
 				global::System.Xml.Linq.XElement xe = this.GetElement(global::System.Xml.Linq.XName.Get("Structure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
-				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StructureType)(xe));
+				return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StructureType)(xe));
 			}
 			// Location, inline Structure and the SubmittedStructure list are separate properties;
 			// this class sets each on its own and enforces no choice between them.
@@ -63,12 +63,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		/// <summary>Structures submitted to a registry</summary>
 		/// <minOccurs>0</minOccurs>
 		/// <maxOccurs>unbounded</maxOccurs>
-		public global::System.Collections.Generic.IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmittedStructureType> SubmittedStructure {
+		public global::System.Collections.Generic.IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmittedStructureType> SubmittedStructure {
 			get {
 				// Built lazily and bound to this element and the SubmittedStructure name, so the
 				// getter never returns null; with nothing submitted it yields an empty list.
 				if ((this.SubmittedStructureField == null)) {
-					this.SubmittedStructureField = new global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmittedStructureType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SubmittedStructure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
+					this.SubmittedStructureField = new global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmittedStructureType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SubmittedStructure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
 				}
 				return this.SubmittedStructureField;
 			}
@@ -83,7 +83,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 					// contents of the existing wrapper, so a list already handed out by the getter
 					// sees the new items.
 					if ((this.SubmittedStructureField == null)) {
-						this.SubmittedStructureField = global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmittedStructureType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SubmittedStructure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
+						this.SubmittedStructureField = global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmittedStructureType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SubmittedStructure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
 					}
 					else {
 						global::Xml.Schema.Linq.XTypedServices.SetList(this.SubmittedStructureField, value);
@@ -130,8 +130,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		/// </summary>
 		private static void BuildElementDictionary() {
 			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("StructureLocation", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::System.Uri));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Structure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.StructureType));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SubmittedStructure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmittedStructureType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Structure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.StructureType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SubmittedStructure", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmittedStructureType));
 		}
 		
 		/// <summary>

@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
 	
 	
 	/// <summary>The response from the Registry to a structure submission</summary>
@@ -10,7 +10,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		/// again after null is assigned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmissionResultType> SubmissionResultField;
+		private global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmissionResultType> SubmissionResultField;
 		
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary; // Schema local element dictionary
@@ -39,12 +39,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		/// <summary>Messages detailing the result of the submission</summary>
 		/// <minOccurs>0</minOccurs>
 		/// <maxOccurs>unbounded</maxOccurs>
-		public global::System.Collections.Generic.IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmissionResultType> SubmissionResult {
+		public global::System.Collections.Generic.IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmissionResultType> SubmissionResult {
 			get {
 				// Built lazily and bound to this element and the SubmissionResult name, so the
 				// getter never returns null; with no results it yields an empty list.
 				if ((this.SubmissionResultField == null)) {
-					this.SubmissionResultField = new global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmissionResultType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SubmissionResult", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
+					this.SubmissionResultField = new global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmissionResultType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SubmissionResult", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
 				}
 				return this.SubmissionResultField;
 			}
@@ -59,7 +59,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 					// contents of the existing wrapper, so a list already handed out by the getter
 					// sees the new items.
 					if ((this.SubmissionResultField == null)) {
-						this.SubmissionResultField = global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmissionResultType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SubmissionResult", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
+						this.SubmissionResultField = global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmissionResultType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SubmissionResult", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"));
 					}
 					else {
 						global::Xml.Schema.Linq.XTypedServices.SetList(this.SubmissionResultField, value);
@@ -104,7 +104,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
 		/// A second Add with the same name would throw and fail the type initializer.
 		/// </summary>
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SubmissionResult", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry.SubmissionResultType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SubmissionResult", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/registry"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry.SubmissionResultType));
 		}
 		
 		/// <summary>

@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     /// <summary>
     /// Typed view over an attachment constraint reference. It holds dataflow, metadataflow, data
     /// provider and provision agreement references plus a ConstraintRef identifier, each as a
@@ -78,7 +78,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                SetElementWithValidation(global::System.Xml.Linq.XName.Get("ConstraintRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "ConstraintRef", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.IDType.TypeDefinition);
+                SetElementWithValidation(global::System.Xml.Linq.XName.Get("ConstraintRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "ConstraintRef", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.IDType.TypeDefinition);
             }
         }
 

@@ -6,7 +6,6 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Validation;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
     
     

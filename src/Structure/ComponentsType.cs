@@ -4,7 +4,7 @@ using System.Xml.Linq;
 using System.Collections.Generic;
 using Xml.Schema.Linq;
 
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     /// <summary>
     /// A class representing the &lt;xs:complexType> element.
     /// </summary>

@@ -9,10 +9,9 @@ using System.Xml.Schema;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Org.Sdmx.Resources.SdmxMl.Schemas.V20.common;
+using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common;
 using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     /// <summary>
     /// A typed wrapper over a concept element. Every property reads or writes the underlying XML
     /// directly, and only the Name and Description list wrappers are cached per instance.

@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     /// <summary>
     /// Typed view over a group definition element. It holds DimensionRef, AttachmentConstraintRef,
     /// Description and Annotations children in the structure namespace, plus an unqualified id
@@ -11,7 +11,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private global::Xml.Schema.Linq.XSimpleList<string> DimensionRefField;
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> DescriptionField;
+        private global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> DescriptionField;
         /// <summary>
         /// Shared by all instances and filled once in the static constructor. It maps each child
         /// element name to the CLR type its content is read as.
@@ -77,7 +77,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                SetElementWithValidation(global::System.Xml.Linq.XName.Get("AttachmentConstraintRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "AttachmentConstraintRef", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.IDType.TypeDefinition);
+                SetElementWithValidation(global::System.Xml.Linq.XName.Get("AttachmentConstraintRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "AttachmentConstraintRef", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.IDType.TypeDefinition);
             }
         }
 
@@ -85,10 +85,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// Follows the same lazy-wrapper and null rules as DimensionRef. The type manager turns
         /// each Description child into TextType.
         /// </summary>
-        public global::System.Collections.Generic.IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> Description {
+        public global::System.Collections.Generic.IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> Description {
             get {
                 if ((this.DescriptionField == null)) {
-                    this.DescriptionField = new global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                    this.DescriptionField = new global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                 }
                 return this.DescriptionField;
             }
@@ -98,7 +98,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 }
                 else {
                     if ((this.DescriptionField == null)) {
-                        this.DescriptionField = global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                        this.DescriptionField = global::Xml.Schema.Linq.XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.DescriptionField, value);
@@ -110,10 +110,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// <summary>
         /// A single child, converted through the explicit XElement operator of AnnotationsType.
         /// </summary>
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType Annotations {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType Annotations {
             get {
                 global::System.Xml.Linq.XElement e = GetElement(global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
-                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType)(e));
+                return ((global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType)(e));
             }
             set {
                 SetElement(global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value);
@@ -175,8 +175,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         private static void BuildElementDictionary() {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DimensionRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(string));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("AttachmentConstraintRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(string));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType));
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
     using System.Diagnostics;
     using System;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;

@@ -4,9 +4,9 @@ using System.Xml.Schema;
 using System.Xml.Linq;
 using System.Collections.Generic;
 using Xml.Schema.Linq;
-using Org.Sdmx.Resources.SdmxMl.Schemas.V20.common;
+using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common;
 
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     /// <summary>
     /// A class representing the &lt;xs:complexType> element.
     /// </summary>
@@ -17,10 +17,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// children.
         /// </summary>
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> NameField;
+        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> NameField;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> DescriptionField;
+        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> DescriptionField;
         
         /// <summary>
         /// Maps each child element name to the CLR type used for it. It is shared by all instances
@@ -51,13 +51,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// <summary>
         /// &lt;xs:element ref="Name">
         /// </summary>
-        public IList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> Name {
+        public IList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> Name {
             get {
                 // The cast to object forces a reference comparison, so no == overload on the list
                 // type takes part. The wrapper is created on first read, so this getter never
                 // returns null.
                 if ((object)this.NameField == null) {
-                    this.NameField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                    this.NameField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                 }
                 return this.NameField;
             }
@@ -72,7 +72,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                     // assignments keep the existing wrapper and pass the items to SetList, so a
                     // list obtained earlier from the getter stays the same object.
                     if ((this.NameField == null)) {
-                        this.NameField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                        this.NameField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                     }
                     else {
                         XTypedServices.SetList(this.NameField, value);
@@ -84,12 +84,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// <summary>
         /// &lt;xs:element ref="Description">
         /// </summary>
-        public IList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> Description {
+        public IList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> Description {
             get {
                 // Same lazy wrapper pattern as Name, bound to Description children in the
                 // structure namespace.
                 if ((object)this.DescriptionField == null) {
-                    this.DescriptionField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                    this.DescriptionField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                 }
                 return this.DescriptionField;
             }
@@ -99,7 +99,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 }
                 else {
                     if ((this.DescriptionField == null)) {
-                        this.DescriptionField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                        this.DescriptionField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                     }
                     else {
                         XTypedServices.SetList(this.DescriptionField, value);
@@ -126,10 +126,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// <summary>
         /// &lt;xs:element ref="Annotations">
         /// </summary>
-        public Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType Annotations {
+        public Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType Annotations {
             get {
                 XElement e = this.GetElement(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
-                return ((Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType)(e));
+                return ((Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType)(e));
             }
             set {
                 this.SetElement(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value);
@@ -248,12 +248,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 XAttribute attr = this.Attribute(XName.Get("validFrom", ""));
                 // Typed as object because TimePeriodType is a union. The runtime type of the
                 // result depends on which member type the text is parsed as.
-                return XTypedServices.ParseUnionValue(attr, Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+                return XTypedServices.ParseUnionValue(attr, Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
             set {
                 // The property name is passed as a string alongside the XName. If the attribute is
                 // renamed, keep both in step.
-                this.SetUnionAttribute(value, "validFrom", this, XName.Get("validFrom", ""), Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+                this.SetUnionAttribute(value, "validFrom", this, XName.Get("validFrom", ""), Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
         }
         
@@ -263,10 +263,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         public object validTo {
             get {
                 XAttribute attr = this.Attribute(XName.Get("validTo", ""));
-                return XTypedServices.ParseUnionValue(attr, Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+                return XTypedServices.ParseUnionValue(attr, Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
             set {
-                this.SetUnionAttribute(value, "validTo", this, XName.Get("validTo", ""), Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+                this.SetUnionAttribute(value, "validTo", this, XName.Get("validTo", ""), Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
         }
         
@@ -311,10 +311,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
             // Keys must be exactly the element names used by the properties above. Dictionary.Add
             // throws on a duplicate key, and because this runs inside the static constructor, that
             // would make every later use of the type fail with TypeInitializationException.
-            KeyFamilyType.localElementDictionary.Add(XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType));
-            KeyFamilyType.localElementDictionary.Add(XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType));
+            KeyFamilyType.localElementDictionary.Add(XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
+            KeyFamilyType.localElementDictionary.Add(XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
             KeyFamilyType.localElementDictionary.Add(XName.Get("Components", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(ComponentsType));
-            KeyFamilyType.localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType));
+            KeyFamilyType.localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType));
         }
         
         /// <summary>

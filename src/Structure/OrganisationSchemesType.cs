@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
 {
     using System;
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
 {
     using System = global::System;
     using System.Xml;
@@ -9,7 +9,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
     using Xml;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.common;
+    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
     
     
@@ -20,10 +20,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
     public class PartialTargetIdentifierType : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> NameField;
+        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> NameField;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> DescriptionField;
+        private XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> DescriptionField;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private XSimpleList<string> IdentifierComponentRefField;
@@ -76,7 +76,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
                 // name, so the getter never returns null.
                 if ((this.NameField == null))
                 {
-                    this.NameField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                    this.NameField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                 }
                 return this.NameField;
             }
@@ -94,7 +94,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
                     {
                         // The first assignment initialises a bound list from the given values.
                         // Later assignments reuse the existing list.
-                        this.NameField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                        this.NameField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                     }
                     else
                     {
@@ -112,7 +112,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
             {
                 if ((this.DescriptionField == null))
                 {
-                    this.DescriptionField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                    this.DescriptionField = new XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                 }
                 return this.DescriptionField;
             }
@@ -126,7 +126,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
                 {
                     if ((this.DescriptionField == null))
                     {
-                        this.DescriptionField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
+                        this.DescriptionField = XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                     }
                     else
                     {
@@ -282,12 +282,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
         
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType));
-            localElementDictionary.Add(XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType));
+            localElementDictionary.Add(XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
+            localElementDictionary.Add(XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
             // Mapped to string to match the XSimpleList<string> used by the IdentifierComponentRef
             // property.
             localElementDictionary.Add(XName.Get("IdentifierComponentRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(string));
-            localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType));
+            localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel()

@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     
     
     /// <summary>
@@ -80,14 +80,14 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         }
         
         /// <summary>
-        /// <para>Element Annotations of type Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType</para>
+        /// <para>Element Annotations of type Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType</para>
         /// </summary>
-        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType Annotations {
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType Annotations {
             get {
                 // The element is taken from the structure namespace, while its wrapper type is
                 // from the common namespace.
                 global::System.Xml.Linq.XElement xe = this.GetElement(global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
-                return (Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType)xe;
+                return (Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType)xe;
             }
             set {
                 this.SetElement(global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value);
@@ -245,7 +245,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
 			localElementDictionary.Add(
 				global::System.Xml.Linq.XName.Get("TextFormat", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(TextFormatType));
 			localElementDictionary.Add(
-				global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType));
+				global::System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType));
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {

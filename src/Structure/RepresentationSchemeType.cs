@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
 {
     using System;
     using System.Xml;
@@ -9,7 +9,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
     using Xml.Schema.Linq;
     using Xml;
     using Schema = System.Xml.Schema;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.common;
+    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
     
     

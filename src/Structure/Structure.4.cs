@@ -6,9 +6,8 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.RegularExpressions;
 
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     #pragma warning disable 169
     #pragma warning disable 1591
     #pragma warning disable 1573
@@ -24,9 +23,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
     public class ReportingTaxonomyType : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> NameField;
+		private XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> NameField;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> DescriptionField;
+		private XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> DescriptionField;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private XTypedList<DataflowRefType> DataflowRefField;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -68,7 +67,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
 
         public ReportingTaxonomyType() {}
         
-		public IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> Name
+		public IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> Name
 		{
             get
             {
@@ -76,7 +75,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 // so edits to it act on the Name children rather than on a detached copy.
                 if (null == NameField)
                 {
-                    NameField = new XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>(
+                    NameField = new XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(
                         this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                 }
                 return NameField;
@@ -95,7 +94,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 // the list stay valid.
                 if (null == NameField)
                 {
-                    NameField = XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>.Initialize(
+                    NameField = XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(
                         this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                     return;
                 }
@@ -103,13 +102,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
             }		
 		}
         
-		public IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType> Description
+		public IList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType> Description
 		{
             get
             {
                 if (null == DescriptionField)
                 {
-                    DescriptionField = new XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>(
+                    DescriptionField = new XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>(
                         this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                 }
                 return DescriptionField;
@@ -124,7 +123,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
                 }
                 if (null == DescriptionField)
                 {
-                    DescriptionField = XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType>.Initialize(
+                    DescriptionField = XTypedList<global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType>.Initialize(
                         this, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact.LinqToXsdTypeManager.Instance, value, XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
                     return;
                 }
@@ -223,12 +222,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
 		/// A single optional child rather than a list. It is the last item in the sequence, so
 		/// setting it must not move it before the other children.
 		/// </summary>
-		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType Annotations
+		public global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType Annotations
 		{
 		    get
 		    {
 				XElement e = GetElement(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
-				return (global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType)e;
+				return (global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType)e;
             }
             set
             {
@@ -354,13 +353,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
 		    get
 		    {
 				XAttribute a = Attribute(XName.Get("validFrom", ""));
-				return XTypedServices.ParseUnionValue(a, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+				return XTypedServices.ParseUnionValue(a, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
             set
             {
               	// The value is checked against the TimePeriodType union, and "validFrom" is passed
               	// as the name to report it under.
-              	SetUnionAttribute(value, "validFrom", this, XName.Get("validFrom", ""), global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+              	SetUnionAttribute(value, "validFrom", this, XName.Get("validFrom", ""), global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
 		}
         
@@ -373,11 +372,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
 		    get
 		    {
 				XAttribute a = Attribute(XName.Get("validTo", ""));
-				return XTypedServices.ParseUnionValue(a, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+				return XTypedServices.ParseUnionValue(a, global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
             set
             {
-              	SetUnionAttribute(value, "validTo", this, XName.Get("validTo", ""), global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TimePeriodType.TypeDefinition);
+              	SetUnionAttribute(value, "validTo", this, XName.Get("validTo", ""), global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TimePeriodType.TypeDefinition);
             }
 		}
 		
@@ -428,12 +427,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
             // Dictionary.Add throws on a duplicate key. Because this runs from the static
             // constructor, a repeated name would surface as a TypeInitializationException and make
             // the whole type unusable. Each child name must be listed exactly once.
-            localElementDictionary.Add(XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType));
-            localElementDictionary.Add(XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.TextType));
+            localElementDictionary.Add(XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
+            localElementDictionary.Add(XName.Get("Description", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.TextType));
             localElementDictionary.Add(XName.Get("DataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(DataflowRefType));
             localElementDictionary.Add(XName.Get("MetadataflowRef", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(MetadataflowRefType));
             localElementDictionary.Add(XName.Get("Category", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(CategoryType));
-            localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType));
+            localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -500,7 +499,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
             {
               	// AgencyID is checked against the IDType definition, whereas URN and Version are
               	// only converted through a built-in datatype.
-              	SetElementWithValidation(XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "AgencyID", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.IDType.TypeDefinition);
+              	SetElementWithValidation(XName.Get("AgencyID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "AgencyID", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.IDType.TypeDefinition);
             }
 		}
         
@@ -514,7 +513,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
             set
             {
               	// Checked against IDType, like AgencyID.
-              	SetElementWithValidation(XName.Get("MetadataflowID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "MetadataflowID", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.IDType.TypeDefinition);
+              	SetElementWithValidation(XName.Get("MetadataflowID", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value, "MetadataflowID", global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.IDType.TypeDefinition);
             }
 		}
         

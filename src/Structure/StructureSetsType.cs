@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
 {
     #pragma warning disable 1591
     
@@ -17,7 +17,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
     /// </code>
     /// <para>
     /// For more details see the design details for
-    /// the <see cref="Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure.StructureSetsType"/> class.
+    /// the <see cref="Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure.StructureSetsType"/> class.
     /// </para>
     /// </example>
     public class StructureSetsType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
@@ -78,7 +78,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
         /// <para>
         /// The documentation for the "StructureSet" element has not been provided.
         /// </para>
-        /// <para>The element has unbounded content type 'Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure.StructureSetType'.</para>
+        /// <para>The element has unbounded content type 'Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure.StructureSetType'.</para>
         /// </remarks>
         public global::System.Collections.Generic.IList<StructureSetType> StructureSet
         {
@@ -163,7 +163,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
         {
             // The key must match the content model name and the list item type, or StructureSet
             // children resolve to the wrong type.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("StructureSet", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure.StructureSetType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("StructureSet", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure.StructureSetType));
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()

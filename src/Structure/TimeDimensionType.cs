@@ -1,4 +1,4 @@
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
     using System;
     using System.Collections.Generic;
     using System.Xml.Linq;
@@ -72,10 +72,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// The element sits in the structure namespace, but its wrapper type comes from the common
         /// namespace.
         /// </summary>
-        public Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType Annotations {
+        public Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType Annotations {
             get {
                 XElement element = this.GetElement(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"));
-                return ((Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType )(element));
+                return ((Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType )(element));
             }
             set {
                 this.SetElement(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), value);
@@ -279,7 +279,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("TextFormat", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(TextFormatType));
-            localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.common.AnnotationsType));
+            localElementDictionary.Add(XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common.AnnotationsType));
         }
         
         /// <summary>

@@ -5,8 +5,6 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
     using System.Xml;
     using System.Xml.Schema;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
-    using Xml.Schema.Linq.Extensions;
     #endregion
     
     /// <summary>

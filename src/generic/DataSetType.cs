@@ -6,7 +6,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.generic {
     using System.Xml.Linq;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
     using System.Diagnostics;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     [DebuggerNonUserCode()]

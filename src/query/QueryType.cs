@@ -5,8 +5,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
     using System.Collections.Generic;
     using System.Xml;
     using System;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.common;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure;
+    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Common;
+    using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20.compact;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V20;
     using Xml.Schema.Linq;

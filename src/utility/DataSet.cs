@@ -5,7 +5,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.utility
     using System.Xml;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

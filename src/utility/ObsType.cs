@@ -3,7 +3,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.utility
     using System.Linq;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
 
 

@@ -1,0 +1,127 @@
+// Stand-in for the LINQ to XSD runtime (see README.md in this folder): the metadata that each typed
+// class hands to the runtime, the type manager contract and the runtime's exception.
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+
+namespace Xml.Schema.Linq
+{
+    /// <summary>Where a typed class comes from; the values are those the generated classes name.</summary>
+    public enum SchemaOrigin
+    {
+        Element, Fragment, BaseType, CodeGen, Compact, DotNetCompilation, ExternalSchema, GlobalComplexType,
+        ImportedLocal, ImportedSchema, LinkedSchema, LinqToXsd, Local, LocalComplexType, LocalElement,
+        LocalFromResource, LocalSchema, LocalType, NamedComplexType, NamedType, QueryMessage,
+        ReferenceSchema, RegistryInterface, RelativeXsd, RootSchema, RuntimeCompilation, Schema, Schema2,
+        Sdmx, Type, Undefined, UserGenerated, Wxs, XSD, XmlSchema, XsdGenerator
+    }
+
+    /// <summary>What a typed class tells the runtime about its element or type.</summary>
+    public interface IXMetaData
+    {
+        /// <summary>The declared class of each child element; null for a class that declares none.</summary>
+        Dictionary<XName, Type> LocalElementsDictionary => null;
+
+        XName SchemaName { get; }
+        SchemaOrigin TypeOrigin { get; }
+        ILinqToXsdTypeManager TypeManager { get; }
+        ContentModelEntity GetContentModel();
+
+        /// <summary>The content object of an element wrapper; other classes have none.</summary>
+        XTypedElement Content => null;
+    }
+
+    /// <summary>Maps global element names and global type names (for xsi:type) to typed classes.</summary>
+    public interface ILinqToXsdTypeManager
+    {
+        Dictionary<XName, Type> GlobalElementDictionary { get; }
+        Dictionary<XName, Type> GlobalTypeDictionary { get; }
+    }
+
+    public class LinqToXsdException : Exception
+    {
+        public LinqToXsdException(string message) : base(message)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A content model: the order of a type's child elements, used to put a new child where the
+    /// schema puts it.
+    /// </summary>
+    public class ContentModelEntity
+    {
+        public static readonly ContentModelEntity Default = new ContentModelEntity();
+
+        private Dictionary<XName, int> order;
+
+        internal virtual void CollectNames(List<XName> names)
+        {
+        }
+
+        /// <summary>Position of each child name in document order; the first occurrence counts.</summary>
+        internal Dictionary<XName, int> Order
+        {
+            get
+            {
+                if (order == null)
+                {
+                    var names = new List<XName>();
+                    CollectNames(names);
+                    var map = new Dictionary<XName, int>();
+                    for (int i = 0; i < names.Count; i++)
+                    {
+                        map.TryAdd(names[i], i);
+                    }
+                    order = map;
+                }
+                return order;
+            }
+        }
+    }
+
+    public class NamedContentModelEntity : ContentModelEntity
+    {
+        private readonly XName name;
+
+        public NamedContentModelEntity(XName name)
+        {
+            this.name = name;
+        }
+
+        internal override void CollectNames(List<XName> names)
+        {
+            names.Add(name);
+        }
+    }
+
+    public class SequenceContentModelEntity : ContentModelEntity
+    {
+        private readonly ContentModelEntity[] items;
+
+        public SequenceContentModelEntity(params ContentModelEntity[] items)
+        {
+            this.items = items;
+        }
+
+        internal override void CollectNames(List<XName> names)
+        {
+            foreach (ContentModelEntity item in items)
+            {
+                item.CollectNames(names);
+            }
+        }
+    }
+
+    /// <summary>A choice: only one alternative appears, so listing them in turn keeps the order right.</summary>
+    public class ChoiceContentModelEntity : SequenceContentModelEntity
+    {
+        public ChoiceContentModelEntity(params ContentModelEntity[] items) : base(items)
+        {
+        }
+
+        public ChoiceContentModelEntity(int minOccurs, int maxOccurs, params ContentModelEntity[] items) : base(items)
+        {
+        }
+    }
+}

@@ -5,6 +5,9 @@ using Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message;
 using Xml.Schema.Linq;
 using Xunit;
 
+// Test classes add their key families' types to the shared type manager, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SdmxMl.Tests
 {
     public class GenericDataTests

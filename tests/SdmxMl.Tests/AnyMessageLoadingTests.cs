@@ -113,6 +113,8 @@ namespace SdmxMl.Tests
             Assert.Equal("GEN_1", message.Content.Header.ID);
             Assert.True(message.Content.Header.Test);
             Assert.Equal("KF_1", message.DataSet.KeyFamilyRef);
+            using var structure = XmlReader.Create(new StringReader(StructureMessage));
+            Assert.Throws<LinqToXsdException>(() => MessageFactory.Load<GenericData, GenericDataType>(structure));
         }
 
         [Fact]

@@ -253,5 +253,19 @@ namespace SdmxMl.Tests
             Assert.Equal("2001-Q1", dataSet.reportingBeginDate);
             Assert.Equal(before, dataSet.Untyped.ToString());
         }
+
+        [Fact]
+        public void ADataSetWhoseTypeIsNotMadeKnownCannotBeRead()
+        {
+            var message = CompactData.Parse(@"<CompactData xmlns='http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message'
+    xmlns:c='http://www.SDMX.org/resources/SDMXML/schemas/v2_0/compact' xmlns:kf='urn:test:unknown'
+    xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'>
+  <Header><ID>COMPACT_2</ID></Header>
+  <c:DataSet xsi:type='kf:DataSetType' datasetID='JD_2001'/>
+</CompactData>");
+
+            Assert.Equal("COMPACT_2", message.Content.Header.ID);
+            Assert.Throws<LinqToXsdException>(() => message.DataSet);
+        }
     }
 }

@@ -605,9 +605,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                // Marks this type as declared locally within the schema rather than as a global
-                // element.
-                return SchemaOrigin.Local;
+                // Marks this type as a globally named schema type (a fragment) rather than as a
+                // global element.
+                return SchemaOrigin.Fragment;
             }
         }
 

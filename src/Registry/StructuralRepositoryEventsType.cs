@@ -569,7 +569,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinkedSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

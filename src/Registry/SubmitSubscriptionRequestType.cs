@@ -76,7 +76,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
               get {
-                  return SchemaOrigin.CodeGen;
+                  return SchemaOrigin.Fragment;
               }
         }
         

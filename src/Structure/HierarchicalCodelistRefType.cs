@@ -206,8 +206,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                // Identifies the source as a W3C XML Schema definition.
-                return global::Xml.Schema.Linq.SchemaOrigin.Wxs;
+                // Identifies the source as a schema complexType fragment.
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -123,7 +123,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                return SchemaOrigin.CodeGen;
+                return SchemaOrigin.Fragment;
             }
         }
         

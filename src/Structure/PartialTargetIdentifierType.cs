@@ -259,7 +259,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                return SchemaOrigin.RuntimeCompilation;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -548,13 +548,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query {
         }
         
         /// <summary>
-        /// Reports the compact origin, matching the type manager used by the cast and the typed
-        /// lists.
+        /// Reports the fragment origin, as for every complex type; the type manager below is the
+        /// compact one used by the cast and the typed lists.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Compact;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

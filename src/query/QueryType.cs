@@ -731,14 +731,14 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
             }
 			
 			/// <summary>
-			/// Marks this type as coming from the query message schema.
+			/// Marks this type as a schema fragment, as for every complex type.
 			/// </summary>
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin
             {
 				get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.QueryMessage;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 			

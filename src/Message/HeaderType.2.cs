@@ -325,7 +325,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.message {
 		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Schema;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		

@@ -476,7 +476,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
 		XName IXMetaData.SchemaName => XName.Get("HeaderType", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message");
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.Schema;
+		SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.Fragment;
 		
 		/// <summary>
 		/// The type manager must be the same compact instance the list wrappers and the explicit

@@ -54,7 +54,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.message
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Inline;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -78,7 +78,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Compact;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -177,7 +177,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.message
         {
             get
             {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -549,7 +549,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.message
         {
             get
             {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         

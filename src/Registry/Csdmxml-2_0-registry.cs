@@ -325,9 +325,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                // Marks the type as declared locally in this schema rather than imported from
-                // another one.
-                return SchemaOrigin.LocalSchema;
+                // Marks the type as a named schema type (a fragment) rather than a global element.
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -649,7 +648,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return SchemaOrigin.LocalSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -115,7 +115,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.NamedComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -100,7 +100,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElementType;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -221,7 +221,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.RootType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

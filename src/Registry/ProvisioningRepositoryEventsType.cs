@@ -221,7 +221,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ImportedSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -220,7 +220,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Schema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

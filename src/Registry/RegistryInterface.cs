@@ -105,7 +105,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RegistryInterface;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -267,7 +267,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RegistryInterface;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -400,7 +400,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RegistryInterface;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -513,7 +513,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RegistryInterface;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -186,7 +186,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -416,7 +416,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
 

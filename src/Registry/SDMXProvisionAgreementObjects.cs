@@ -149,13 +149,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
             }
         }
         /// <summary>
-        /// ComplexContent tells the base class that the content is child elements laid out by the
-        /// content model, not a simple text value.
+        /// Fragment marks this as a named schema type, not a global element.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexContent;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -325,7 +324,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexContent;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -465,7 +464,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexContent;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

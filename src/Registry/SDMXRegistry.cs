@@ -159,9 +159,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				// The type is reported as coming from an external schema, rather than being
-				// declared locally in this file's own schema.
-				return Xml.Schema.Linq.SchemaOrigin.ExternalSchema;
+				// The type is reported as a named schema type (a fragment), not a global element.
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 
@@ -316,7 +315,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return Xml.Schema.Linq.SchemaOrigin.ExternalSchema;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 

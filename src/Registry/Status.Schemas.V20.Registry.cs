@@ -109,7 +109,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.XSD;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -237,7 +237,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.XSD;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -365,7 +365,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.XSD;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -488,7 +488,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.XSD;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

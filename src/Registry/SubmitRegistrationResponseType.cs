@@ -109,7 +109,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.registry
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
-			get { return SchemaOrigin.RegistrySchemaV20; }
+			get { return SchemaOrigin.Fragment; }
 		}
 		
 	    [DebuggerBrowsable(DebuggerBrowsableState.Never)]

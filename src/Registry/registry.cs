@@ -114,7 +114,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Registry
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.NamedType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

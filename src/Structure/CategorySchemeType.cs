@@ -357,7 +357,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.RootSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -299,7 +299,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XSD;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

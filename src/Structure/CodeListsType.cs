@@ -54,7 +54,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName { get { return XName.Get("CodeListsType", @"http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"); } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.RelativeXsd; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
 

@@ -212,8 +212,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                // Marks the type as coming from a W3C XML Schema definition.
-                return global::Xml.Schema.Linq.SchemaOrigin.Wxs;
+                // Marks the type as a schema complexType fragment.
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

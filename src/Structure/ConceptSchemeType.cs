@@ -382,7 +382,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                return SchemaOrigin.CodeGen;
+                return SchemaOrigin.Fragment;
             }
         }
         

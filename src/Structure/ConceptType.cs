@@ -236,7 +236,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

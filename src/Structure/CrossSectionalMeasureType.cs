@@ -257,7 +257,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.DotNetCompilation;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

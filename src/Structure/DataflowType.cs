@@ -354,7 +354,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
             get
             {
                 // Names the schema complex type rather than an element declaration, which is
-                // consistent with TypeOrigin returning SchemaOrigin.Type below.
+                // consistent with TypeOrigin returning SchemaOrigin.Fragment below.
                 return System.Xml.Linq.XName.Get("DataflowType", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure");
             }
         }
@@ -364,7 +364,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -353,7 +353,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         

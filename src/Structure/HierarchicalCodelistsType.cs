@@ -86,7 +86,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

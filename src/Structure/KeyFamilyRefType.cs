@@ -129,7 +129,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -168,7 +168,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         

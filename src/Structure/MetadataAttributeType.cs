@@ -197,7 +197,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -348,7 +348,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -507,7 +507,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -293,7 +293,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.ReferenceSchema; }
+			get { return SchemaOrigin.Fragment; }
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -271,7 +271,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
               get {
-                  return SchemaOrigin.CodeGen;
+                  return SchemaOrigin.Fragment;
               }
         }
         

@@ -122,7 +122,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
 		{
 			get
 			{
-				return Xml.Schema.Linq.SchemaOrigin.Sdmx;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 

@@ -107,7 +107,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -502,7 +502,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -100,7 +100,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                return SchemaOrigin.RuntimeCompilation;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -263,7 +263,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -403,7 +403,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         

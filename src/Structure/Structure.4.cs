@@ -399,7 +399,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
-		    get { return SchemaOrigin.XsdGenerator; }
+		    get { return SchemaOrigin.Fragment; }
 		}
         
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -550,7 +550,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
-		    get { return SchemaOrigin.XsdGenerator; }
+		    get { return SchemaOrigin.Fragment; }
 		}
         
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

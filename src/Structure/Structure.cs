@@ -98,7 +98,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -417,7 +417,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -333,7 +333,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
     	XName IXMetaData.SchemaName { get { return XName.Get("StructureSetType", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    	SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Local; } }
+    	SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)] 
     	ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
 	

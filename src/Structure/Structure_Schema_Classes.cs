@@ -182,7 +182,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -347,7 +347,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -84,7 +84,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Structure
         {
             get
             {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
 

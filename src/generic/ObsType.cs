@@ -99,7 +99,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.generic {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

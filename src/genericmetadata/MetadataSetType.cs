@@ -319,7 +319,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.genericmetadata {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

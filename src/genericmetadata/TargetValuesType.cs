@@ -72,7 +72,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.genericmetadata {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         

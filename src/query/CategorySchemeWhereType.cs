@@ -113,7 +113,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
         {
             get
             {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         

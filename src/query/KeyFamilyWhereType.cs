@@ -122,7 +122,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin  IXMetaData.TypeOrigin
 		{
-			get { return SchemaOrigin.UserGenerated;}
+			get { return SchemaOrigin.Fragment;}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

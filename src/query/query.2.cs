@@ -95,7 +95,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Undefined;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Undefined;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Undefined;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
@@ -437,7 +437,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Undefined;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
@@ -552,7 +552,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Undefined;
+				return SchemaOrigin.Fragment;
 			}
 		}
 

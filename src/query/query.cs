@@ -207,9 +207,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
-            // Marks this as a type defined locally in the schema rather than as a global element.
+            // Marks this as a named schema type (a fragment) rather than as a global element.
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -453,7 +453,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.query {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -30,7 +30,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.utility {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.BaseType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -27,7 +27,7 @@ namespace SdmxMl.Tests
 
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => new Dictionary<XName, Type> { [ValueSetName] = typeof(AttributeValueSetType) };
         XName IXMetaData.SchemaName => XName.Get("QualityReportSetType", Ns);
-        SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.LocalElement;
+        SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.Fragment;
         ILinqToXsdTypeManager IXMetaData.TypeManager => LinqToXsdTypeManager.Instance;
         ContentModelEntity IXMetaData.GetContentModel() => new SequenceContentModelEntity(
             new NamedContentModelEntity(XName.Get("MetadataStructureRef", ReportNs)),

@@ -82,7 +82,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.@extension.common {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalFromResource;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

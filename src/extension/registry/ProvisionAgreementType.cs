@@ -79,7 +79,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.@extension.registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Schema2;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

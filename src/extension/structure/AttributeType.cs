@@ -77,7 +77,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.@extension.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Compact;
+                return SchemaOrigin.Fragment;
             }
         }
         

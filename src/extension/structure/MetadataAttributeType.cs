@@ -85,7 +85,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.@extension.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Compact;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -6,14 +6,10 @@ using System.Xml.Linq;
 
 namespace Xml.Schema.Linq
 {
-    /// <summary>Where a typed class comes from; the values are those the generated classes name.</summary>
+    /// <summary>Where a typed class comes from: a global element, or a named schema type.</summary>
     public enum SchemaOrigin
     {
-        Element, Fragment, BaseType, CodeGen, Compact, DotNetCompilation, ExternalSchema, GlobalComplexType,
-        ImportedLocal, ImportedSchema, LinkedSchema, LinqToXsd, Local, LocalComplexType, LocalElement,
-        LocalFromResource, LocalSchema, LocalType, NamedComplexType, NamedType, QueryMessage,
-        ReferenceSchema, RegistryInterface, RelativeXsd, RootSchema, RuntimeCompilation, Schema, Schema2,
-        Sdmx, Type, Undefined, UserGenerated, Wxs, XSD, XmlSchema, XsdGenerator
+        Element, Fragment
     }
 
     /// <summary>What a typed class tells the runtime about its element or type.</summary>

@@ -22,6 +22,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.message {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
         
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
         /// Wraps an existing element as this type through the same type manager that TypeManager
         /// returns. If this call and TypeManager named different managers, the two paths could
@@ -40,6 +43,25 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.message {
             // Must follow the allocation above, because BuildElementDictionary adds straight into
             // the field and would hit a null reference if the order were swapped.
             BuildElementDictionary();
+            // Header comes first, then exactly one of the requests, responses or notifications.
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Header", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                        new global::Xml.Schema.Linq.ChoiceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitSubscriptionRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitSubscriptionResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NotifyRegistryEvent", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitRegistrationRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitRegistrationResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QueryRegistrationRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QueryRegistrationResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitStructureRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitStructureResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QueryStructureRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QueryStructureResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitProvisioningRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SubmitProvisioningResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QueryProvisioningRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QueryProvisioningResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message"))})});
         }
         
         /// <summary>
@@ -290,10 +312,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.message {
         }
         
         /// <summary>
-        /// Returns the default content model; this class states no child order of its own here.
+        /// Returns the sequence of Header and the choice of one child, built in the static constructor.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

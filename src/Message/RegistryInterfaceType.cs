@@ -23,6 +23,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
         /// <summary>
         /// Converts a raw XElement into this typed wrapper through the shared type manager. The
         /// caller is expected to pass an element whose schema type matches this one.
@@ -38,6 +40,25 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
             // or any static member is used, so every instance shares one filled map.
             localElementDictionary = new System.Collections.Generic.Dictionary<XName, System.Type>();
             BuildElementDictionary();
+            // Header comes first, then exactly one of the requests, responses or notifications.
+            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+                        new NamedContentModelEntity(XName.Get("Header", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                        new ChoiceContentModelEntity(new ContentModelEntity[] {
+                            new NamedContentModelEntity(XName.Get("SubmitSubscriptionRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("SubmitSubscriptionResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("NotifyRegistryEvent", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("SubmitRegistrationRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("SubmitRegistrationResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("QueryRegistrationRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("QueryRegistrationResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("SubmitStructureRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("SubmitStructureResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("QueryStructureRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("QueryStructureResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("SubmitProvisioningRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("SubmitProvisioningResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("QueryProvisioningRequest", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message")),
+                            new NamedContentModelEntity(XName.Get("QueryProvisioningResponse", "http://www.SDMX.org/resources/SDMXML/schemas/v2_0/message"))})});
         }
         /// <summary>
         /// An empty constructor is kept so the runtime and callers can create an instance before
@@ -296,12 +317,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V20.Message
         }
 
         /// <summary>
-        /// Default is returned here, so this type adds no content model rules of its own to
-        /// whatever the XObjects runtime applies.
+        /// The sequence of Header and the choice of one child, built in the static constructor.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
 
 

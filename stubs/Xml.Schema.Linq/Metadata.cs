@@ -2,6 +2,7 @@
 // class hands to the runtime, the type manager contract and the runtime's exception.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Linq;
 
 namespace Xml.Schema.Linq
@@ -43,7 +44,7 @@ namespace Xml.Schema.Linq
 
     /// <summary>
     /// A content model: the order of a type's child elements, used to put a new child where the
-    /// schema puts it.
+    /// schema puts it, and the alternatives that a child set in a choice stands in for.
     /// </summary>
     public class ContentModelEntity
     {
@@ -51,8 +52,29 @@ namespace Xml.Schema.Linq
 
         private Dictionary<XName, int> order;
 
+        private Dictionary<XName, HashSet<XName>> alternatives;
+
         internal virtual void CollectNames(List<XName> names)
         {
+        }
+
+        internal virtual void CollectAlternatives(Dictionary<XName, HashSet<XName>> map)
+        {
+        }
+
+        /// <summary>For each child name in a choice that occurs once, the names of its other branches.</summary>
+        internal Dictionary<XName, HashSet<XName>> Alternatives
+        {
+            get
+            {
+                if (alternatives == null)
+                {
+                    var map = new Dictionary<XName, HashSet<XName>>();
+                    CollectAlternatives(map);
+                    alternatives = map;
+                }
+                return alternatives;
+            }
         }
 
         /// <summary>Position of each child name in document order; the first occurrence counts.</summary>
@@ -93,7 +115,7 @@ namespace Xml.Schema.Linq
 
     public class SequenceContentModelEntity : ContentModelEntity
     {
-        private readonly ContentModelEntity[] items;
+        protected readonly ContentModelEntity[] items;
 
         public SequenceContentModelEntity(params ContentModelEntity[] items)
         {
@@ -107,17 +129,52 @@ namespace Xml.Schema.Linq
                 item.CollectNames(names);
             }
         }
+
+        internal override void CollectAlternatives(Dictionary<XName, HashSet<XName>> map)
+        {
+            foreach (ContentModelEntity item in items)
+            {
+                item.CollectAlternatives(map);
+            }
+        }
     }
 
-    /// <summary>A choice: only one alternative appears, so listing them in turn keeps the order right.</summary>
+    /// <summary>
+    /// A choice: one alternative appears, so listing them in turn keeps the order right. When the
+    /// choice occurs once, a child set in one branch stands in for the children of the others.
+    /// </summary>
     public class ChoiceContentModelEntity : SequenceContentModelEntity
     {
+        private readonly int maxOccurs = 1;
+
         public ChoiceContentModelEntity(params ContentModelEntity[] items) : base(items)
         {
         }
 
         public ChoiceContentModelEntity(int minOccurs, int maxOccurs, params ContentModelEntity[] items) : base(items)
         {
+            this.maxOccurs = maxOccurs;
+        }
+
+        internal override void CollectAlternatives(Dictionary<XName, HashSet<XName>> map)
+        {
+            base.CollectAlternatives(map);
+            if (maxOccurs != 1)
+            {
+                return;
+            }
+            List<List<XName>> branches = items.Select(item => { var names = new List<XName>(); item.CollectNames(names); return names; }).ToList();
+            foreach (List<XName> branch in branches)
+            {
+                foreach (XName name in branch)
+                {
+                    if (!map.TryGetValue(name, out HashSet<XName> others))
+                    {
+                        map[name] = others = new HashSet<XName>();
+                    }
+                    others.UnionWith(branches.Where(other => other != branch).SelectMany(other => other));
+                }
+            }
         }
     }
 }

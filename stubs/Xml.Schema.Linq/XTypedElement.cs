@@ -1,5 +1,7 @@
 // Stand-in for the LINQ to XSD runtime (see README.md in this folder): the base of every typed class.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Schema;
 
@@ -67,7 +69,7 @@ namespace Xml.Schema.Linq
             XElement element = XTypedServices.Adopt(value, name, declared);
             if (old == null)
             {
-                AddInOrder(element);
+                AddInOrder(element, true);
             }
             else if (old != element)
             {
@@ -122,14 +124,22 @@ namespace Xml.Schema.Linq
             }
             else
             {
-                AddInOrder(new XElement(name, text));
+                AddInOrder(new XElement(name, text), true);
             }
         }
 
-        /// <summary>Adds a child before the first child that the content model puts after it.</summary>
-        internal void AddInOrder(XElement child)
+        /// <summary>
+        /// Adds a child before the first child that the content model puts after it; a child that is
+        /// set, not added to a list, first removes the other branches of its choice.
+        /// </summary>
+        internal void AddInOrder(XElement child, bool replacesAlternatives = false)
         {
-            var order = ((this as IXMetaData)?.GetContentModel() ?? ContentModelEntity.Default).Order;
+            ContentModelEntity model = (this as IXMetaData)?.GetContentModel() ?? ContentModelEntity.Default;
+            if (replacesAlternatives && model.Alternatives.TryGetValue(child.Name, out HashSet<XName> others))
+            {
+                Untyped.Elements().Where(sibling => others.Contains(sibling.Name)).Remove();
+            }
+            var order = model.Order;
             if (order.TryGetValue(child.Name, out int position))
             {
                 foreach (XElement sibling in Untyped.Elements())

@@ -24,7 +24,10 @@ namespace SdmxMl.Tests
             and.Time.Add(new TimeType { StartTime = "2000-01-01", EndTime = "2001-Q4" });
             var message = new QueryMessage { Query = new QueryType() };
             message.Query.DataWhere.Add(new DataWhereType { And = and });
-            message.Query.CodelistWhere.Add(new CodelistWhereType { Codelist = new CodelistType { id = "CL_FREQ" }, AgencyID = "BIS" });
+            var codelistAnd = new AndType();
+            codelistAnd.Codelist.Add(new CodelistType { id = "CL_FREQ" });
+            codelistAnd.AgencyID.Add("BIS");
+            message.Query.CodelistWhere.Add(new CodelistWhereType { And = codelistAnd });
             var saved = new StringWriter();
             message.Save(saved);
 
@@ -35,9 +38,9 @@ namespace SdmxMl.Tests
             Assert.Equal(new[] { "UNIT=USD", "UNIT=EUR" }, readAnd.Or.Single().Attribute.Select(a => a.id + "=" + a.TypedValue));
             Assert.Equal(new DateTime(2000, 1, 1), readAnd.Time.Single().StartTime);
             Assert.Equal("2001-Q4", readAnd.Time.Single().EndTime);
-            CodelistWhereType codelists = query.CodelistWhere.Single();
-            Assert.Equal("CL_FREQ", codelists.Codelist.id);
-            Assert.Equal("BIS", codelists.AgencyID);
+            AndType codelists = query.CodelistWhere.Single().And;
+            Assert.Equal("CL_FREQ", codelists.Codelist.Single().id);
+            Assert.Equal("BIS", codelists.AgencyID.Single());
         }
 
         [Fact]

@@ -158,6 +158,19 @@ namespace SdmxMl.Tests
         }
 
         [Fact]
+        public void HeaderComesFirstAndOneRequestStandsInTheMessage()
+        {
+            var message = new RegistryInterface();
+            message.SubmitRegistrationRequest = new SubmitRegistrationRequestType();
+            message.Content.Header = new HeaderType { ID = "REG_Q", Test = true };
+            message.QueryRegistrationRequest = new QueryRegistrationRequestType { QueryType = "DataSets", DataflowRef = new DataflowRefType { DataflowID = "JD_FLOW" } };
+
+            var read = Reload(message);
+            Assert.Equal(new[] { "Header", "QueryRegistrationRequest" }, read.Content.Untyped.Elements().Select(e => e.Name.LocalName));
+            Assert.Null(read.SubmitRegistrationRequest);
+        }
+
+        [Fact]
         public void StructureRequestsAndResponsesRoundTrip()
         {
             var submit = Message("STR_REQ");
